@@ -1,0 +1,13 @@
+using System.Security.Cryptography;
+
+namespace QuavoVio.Model
+
+{
+    public class Configuracion
+    {
+
+        public string DbContext { get; set; }
+    }
+
+  
+}
