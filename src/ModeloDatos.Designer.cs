@@ -42,10 +42,11 @@ namespace QuavoVio.Model
 
         #region ClienteInternetUpsert
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ModelBuilder", "3.0")]
-        public static global::QuavoVio.Model.ResultadoOperacion ClienteInternetUpsert(string clienteinternetxml, string usuario, int? timeout = null)
+        public static global::QuavoVio.Model.ResultadoOperacion ClienteInternetUpsert(string clienteinternetxml, string usuario, int? id = null, int? timeout = null)
         {
             DbContext db = new DbContext();
             global::System.Data.SqlClient.SqlParameter[] parameters = new global::System.Data.SqlClient.SqlParameter[] {
+            new global::System.Data.SqlClient.SqlParameter("@Id", System.Data.SqlDbType.Int) { Value = id },
             new global::System.Data.SqlClient.SqlParameter("@ClienteInternetXML", System.Data.SqlDbType.Xml) { Value = clienteinternetxml },
             new global::System.Data.SqlClient.SqlParameter("@USUARIO", System.Data.SqlDbType.NVarChar) { Value = usuario }};
             return db.ExecuteEntity< global::QuavoVio.Model.ResultadoOperacion>("ClienteInternetUpsert", parameters, global::System.Data.CommandType.StoredProcedure, timeout);
@@ -395,6 +396,17 @@ namespace QuavoVio.Model
             new global::System.Data.SqlClient.SqlParameter("@id", System.Data.SqlDbType.Int) { Value = id },
             new global::System.Data.SqlClient.SqlParameter("@usuario", System.Data.SqlDbType.NVarChar) { Value = usuario }};
             return db.ExecuteTable<global::QuavoVio.Model.InventarioEquipoEliminarResult>("InventarioEquipoEliminar", parameters, global::System.Data.CommandType.StoredProcedure, false, timeout);
+        }
+        #endregion
+
+        #region MacActivarSuspenderObtener
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ModelBuilder", "3.0")]
+        public static global::QuavoVio.Data.Table<global::QuavoVio.Model.MacActivarSuspender> MacActivarSuspenderObtener(int tipo, int? timeout = null)
+        {
+            DbContext db = new DbContext();
+            global::System.Data.SqlClient.SqlParameter[] parameters = new global::System.Data.SqlClient.SqlParameter[] {
+            new global::System.Data.SqlClient.SqlParameter("@TIPO", System.Data.SqlDbType.Int) { Value = tipo }};
+            return db.ExecuteTable<global::QuavoVio.Model.MacActivarSuspender>("MacActivarSuspenderObtener", parameters, global::System.Data.CommandType.StoredProcedure, false, timeout);
         }
         #endregion
 

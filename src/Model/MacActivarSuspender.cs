@@ -74,6 +74,13 @@ namespace QuavoVio.Model
 			get;
 			set;
 		}
+
+		[DataMember]
+		public string Nombrecliente
+		{
+			get;
+			set;
+		}
 		#endregion
 		
 	} // MacActivarSuspender

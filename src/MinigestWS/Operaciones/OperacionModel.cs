@@ -15,8 +15,9 @@ namespace PlataformaUispModel.Operaciones
 
             try
             {
-                resultado.Exito = 1;
-                resultado.Mensaje = "Los datos se guardaron correctamente";
+                var eliminado = DbContext.SectorialAccesodelete(id, null)[0];
+                resultado.Exito = eliminado.Exito;
+                resultado.Mensaje = eliminado.Mensaje;
             }
             catch (Exception ex)
             {
@@ -308,7 +309,8 @@ namespace PlataformaUispModel.Operaciones
               
                 int? id = usuarios.Idusuario != 0 ? usuarios.Idusuario : (int?)null;
                 usuarios.Activo = true;
-                var permitido = DbContext.UsuarioExiste(usuarios.Acceso, usuarios.Clave) is null;
+                var existente = DbContext.UsuarioExiste(usuarios.Acceso, usuarios.Clave);
+                var permitido = existente is null || existente.Idusuario == usuarios.Idusuario;
                 if (permitido)
                     resultado = DbContext.UsuariosUpsert(usuarios.ToXElement().ToString(),name,id);
                 else

@@ -81,11 +81,29 @@ namespace UispService
         }
         public List<MacData> ListaHostActivar(string key)
         {
-            return new List<MacData>();
+            var datos = new List<MacData>();
+            try
+            {
+                datos = DbContext.MacActivarSuspenderObtener((int)TipoEstadoMac.Activar).Select(s => new MacData { Machost = s.Mac, NombreCliente = s.Nombrecliente }).ToList();
+            }
+            catch (Exception ex)
+            {
+                Logger.AddLog(LogLevel.Error, ex.Message);
+            }
+            return datos;
         }
         public List<MacData> ListaHostSuspender(string key)
         {
-            return new List<MacData>();
+            var datos = new List<MacData>();
+            try
+            {
+                datos = DbContext.MacActivarSuspenderObtener((int)TipoEstadoMac.Suspender).Select(s => new MacData { Machost = s.Mac, NombreCliente = s.Nombrecliente }).ToList();
+            }
+            catch (Exception ex)
+            {
+                Logger.AddLog(LogLevel.Error, ex.Message);
+            }
+            return datos;
         }
         public bool ReportarEstado(string key, EstadoSectorial estado, long idlcocal)
         {
@@ -221,7 +239,7 @@ namespace UispService
         }
         public List<PlanInternet> PlanInternetObtener(long idlocal)
         {
-            return DbContext.PlanInternetObtener((int)idlocal);
+            return DbContext.PlanInternetObtener();
         }
 
         public Usuarios UsuarioExise(string usuario, string clave)
