@@ -6,7 +6,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 paquetes=()
 command -v mono >/dev/null || paquetes+=(mono-complete)
-command -v mariadb >/dev/null || paquetes+=(mariadb-server)
+[ -x /usr/sbin/mariadbd ] || paquetes+=(mariadb-server)
 if [ ${#paquetes[@]} -gt 0 ]; then
   apt-get update -qq
   DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${paquetes[@]}" >/dev/null
