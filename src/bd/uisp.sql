@@ -207,28 +207,23 @@ END//
 
 -- Contratos y planes
 
-CREATE OR REPLACE PROCEDURE ContratoresidencialObtener(CLIENTE VARCHAR(200), Idlocal INT)
+CREATE OR REPLACE VIEW ContratoresidencialDetalle AS
 SELECT k.*, c.Nombrecompleto, k.Nomac AS Equipo, k.Nomacrouter AS Router, p.Nombre AS Plan, p.Costo
 FROM Contratoresidencial k
 JOIN ClienteInternet c ON c.Idcliente = k.Idcliente
-LEFT JOIN PlanInternet p ON p.Idplan = k.Idplan
-WHERE k.Activo = 1 AND k.Idlocal = Idlocal AND c.Nombrecompleto LIKE CONCAT('%', COALESCE(CLIENTE, ''), '%')
-ORDER BY c.Nombrecompleto//
+LEFT JOIN PlanInternet p ON p.Idplan = k.Idplan//
+
+CREATE OR REPLACE PROCEDURE ContratoresidencialObtener(CLIENTE VARCHAR(200), Idlocal INT)
+SELECT d.* FROM ContratoresidencialDetalle d
+WHERE d.Activo = 1 AND d.Idlocal = Idlocal AND d.Nombrecompleto LIKE CONCAT('%', COALESCE(CLIENTE, ''), '%')
+ORDER BY d.Nombrecompleto//
 
 CREATE OR REPLACE PROCEDURE ContratoresidencialObtenerPorId(ID INT)
-SELECT k.*, c.Nombrecompleto, k.Nomac AS Equipo, k.Nomacrouter AS Router, p.Nombre AS Plan, p.Costo
-FROM Contratoresidencial k
-JOIN ClienteInternet c ON c.Idcliente = k.Idcliente
-LEFT JOIN PlanInternet p ON p.Idplan = k.Idplan
-WHERE k.Id = ID//
+SELECT d.* FROM ContratoresidencialDetalle d WHERE d.Id = ID//
 
 CREATE OR REPLACE PROCEDURE ContratoresidencialObtenerIdCliente(IDCLIENTE BIGINT)
-SELECT k.*, c.Nombrecompleto, k.Nomac AS Equipo, k.Nomacrouter AS Router, p.Nombre AS Plan, p.Costo
-FROM Contratoresidencial k
-JOIN ClienteInternet c ON c.Idcliente = k.Idcliente
-LEFT JOIN PlanInternet p ON p.Idplan = k.Idplan
-WHERE k.Idcliente = IDCLIENTE AND k.Activo = 1
-ORDER BY k.Id DESC LIMIT 1//
+SELECT d.* FROM ContratoresidencialDetalle d WHERE d.Idcliente = IDCLIENTE AND d.Activo = 1
+ORDER BY d.Id DESC LIMIT 1//
 
 CREATE OR REPLACE PROCEDURE ContratoresidencialUpsert(Id INT, ContratoresidencialXML LONGTEXT, USUARIO VARCHAR(100))
 BEGIN

@@ -81,23 +81,18 @@ namespace UispService
         }
         public List<MacData> ListaHostActivar(string key)
         {
-            var datos = new List<MacData>();
-            try
-            {
-                datos = DbContext.MacActivarSuspenderObtener((int)TipoEstadoMac.Activar).Select(s => new MacData { Machost = s.Mac, NombreCliente = s.Nombrecliente }).ToList();
-            }
-            catch (Exception ex)
-            {
-                Logger.AddLog(LogLevel.Error, ex.Message);
-            }
-            return datos;
+            return ListaHost(TipoEstadoMac.Activar);
         }
         public List<MacData> ListaHostSuspender(string key)
+        {
+            return ListaHost(TipoEstadoMac.Suspender);
+        }
+        private static List<MacData> ListaHost(TipoEstadoMac tipo)
         {
             var datos = new List<MacData>();
             try
             {
-                datos = DbContext.MacActivarSuspenderObtener((int)TipoEstadoMac.Suspender).Select(s => new MacData { Machost = s.Mac, NombreCliente = s.Nombrecliente }).ToList();
+                datos = DbContext.MacActivarSuspenderObtener((int)tipo).Select(s => new MacData { Machost = s.Mac, NombreCliente = s.Nombrecliente }).ToList();
             }
             catch (Exception ex)
             {
