@@ -46,10 +46,13 @@ namespace Uisp.Tests
             var acceso = Entorno.Unico("repetido");
             Guardar(Entorno.Unico("Primero"), acceso, "clave");
 
-            var r = servicio.GuardarUsuarios(new Usuarios { Nombre = Entorno.Unico("Segundo"), Acceso = acceso, Clave = "clave" }, "admin");
+            foreach (var clave in new[] { "clave", "otra" })
+            {
+                var r = servicio.GuardarUsuarios(new Usuarios { Nombre = Entorno.Unico("Segundo"), Acceso = acceso, Clave = clave }, "admin");
 
-            Assert.Equal(0, r.Exito);
-            Assert.Equal("Ya existe un usuario con el mismo nombre de acceso", r.Mensaje);
+                Assert.Equal(0, r.Exito);
+                Assert.Equal("Ya existe un usuario con el mismo nombre de acceso", r.Mensaje);
+            }
         }
 
         [Fact]

@@ -309,7 +309,7 @@ namespace PlataformaUispModel.Operaciones
               
                 int? id = usuarios.Idusuario != 0 ? usuarios.Idusuario : (int?)null;
                 usuarios.Activo = true;
-                var existente = DbContext.UsuarioExiste(usuarios.Acceso, usuarios.Clave);
+                var existente = DbContext.UsuariosObtener().Find(u => string.Equals(u.Acceso, usuarios.Acceso, StringComparison.OrdinalIgnoreCase));
                 var permitido = existente is null || existente.Idusuario == usuarios.Idusuario;
                 if (permitido)
                     resultado = DbContext.UsuariosUpsert(usuarios.ToXElement().ToString(),name,id);

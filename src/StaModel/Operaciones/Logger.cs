@@ -7,6 +7,7 @@ using System.Linq;
 using System.Net.Mail;
 using System.Runtime.Serialization.Json;
 using System.Security.Principal;
+using System.Xml;
 using System.Xml.Linq;
 using log4net;
 using log4net.Appender;
@@ -71,7 +72,7 @@ namespace PlataformaUispModel.Operaciones {
                 try {
                     if (loggingEvent.ExceptionObject != null) {
                         data.Add(SerializeException(loggingEvent.ExceptionObject));
-                        FormatMessage(loggingEvent);
+                        data.Add(new XElement("message", FormatMessage(loggingEvent)));
                     }
                     else {
                         var exception = loggingEvent.MessageObject as Exception;
@@ -79,7 +80,7 @@ namespace PlataformaUispModel.Operaciones {
                             data.Add(SerializeException(exception));
                         }
                         else {
-                            FormatMessage(loggingEvent);
+                            data.Add(new XElement("message", FormatMessage(loggingEvent)));
                         }
                     }
 
@@ -122,7 +123,7 @@ namespace PlataformaUispModel.Operaciones {
                 }
 
                 if (ex.Data.Count > 0) {
-                    xml.Add(new XElement("data", ex.Data.Keys.Cast<object>().Select(d => new XElement(d.ToString(), ex.Data[d]))));
+                    xml.Add(new XElement("data", ex.Data.Keys.Cast<object>().Select(d => new XElement(XmlConvert.EncodeName(d.ToString()), ex.Data[d]))));
                 }
 
                 if (ex.InnerException != null) {
