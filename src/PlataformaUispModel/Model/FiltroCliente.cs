@@ -1,8 +1,16 @@
+using QuavoVio;
+using System.Runtime.Serialization;
+
 namespace PlataformaUispModel.Model
 {
-    public enum TipoEstadoMac
+    [DataContract]
+    public class FiltroCliente
     {
-        Activar = 1,
-        Suspender = 2
+        [DataMember]
+        public string Nombre { get; set; }
+        [DataMember]
+        public int Id { get; set; }
+        [DataMember]
+        public int Idlocal { get; set; }
     }
 }

@@ -1,0 +1,8 @@
+namespace PlataformaUispModel.Model
+{
+    public enum TipoEstadoMac
+    {
+        Activar = 1,
+        Suspender = 2
+    }
+}
