@@ -100,13 +100,13 @@ namespace UispService
             }
             return datos;
         }
-        public bool ReportarEstado(string key, EstadoSectorial estado, long idlcocal)
+        public bool ReportarEstado(string key, EstadoSectorial estado, long idlocal)
         {
             var datos = false;
             try
             {
                 estado.Host.apmac = estado.Wireless.apmac;
-                DbContext.ReportarEstadoSectorial(estado.ToXElement().ToString(), idlcocal);
+                DbContext.ReportarEstadoSectorial(estado.ToXElement().ToString(), idlocal);
                 datos = true;
             }
             catch (Exception ex)

@@ -45,12 +45,12 @@ namespace PlataformaUispModel.Operaciones
             return resultado;
         }
 
-        public static List<SectorialAcceso> CargarPuntosAcceso(int idlcoal)
+        public static List<SectorialAcceso> CargarPuntosAcceso(int idlocal)
         {
             var resultado = new List<SectorialAcceso>();
             try
             {
-                resultado = DbContext.SectorialAccesoGetList(idlcoal);
+                resultado = DbContext.SectorialAccesoGetList(idlocal);
             }
             catch (Exception ex)
             {
@@ -214,7 +214,6 @@ namespace PlataformaUispModel.Operaciones
         }
 
         public static ResultadoOperacion GuardarContratoServicio(Contratoresidencial contrato , string name) {
-            var resultado = new ResultadoOperacion();
             int? id = contrato.Id != 0 ? contrato.Id : (int?)null;
             contrato.Activo = true;
             return DbContext.ContratoresidencialUpsert(contrato.ToXElement().ToString(), name,id);
